@@ -44,11 +44,11 @@ namespace MRYummyBunny
             {
                 vis = true;
                 this.X = 0;
-                this.y = 0;
+                this.Y = 0;
                 w1 = 0;
                 h1 = 0;
             }
-            public bool visible
+            public bool Visible
             {
                 get
                 {
@@ -71,7 +71,7 @@ namespace MRYummyBunny
                     x1 = value;
                 }
             }
-            public int y
+            public int Y
             {
                 get
                 {
@@ -82,7 +82,7 @@ namespace MRYummyBunny
                     y1 = value;
                 }
             }
-            public int width
+            public int Width
             {
                 get
                 {
@@ -110,7 +110,7 @@ namespace MRYummyBunny
             public void SetButton(int xa, int ya, int wa, int ha, bool va)
             {
                 this.X = xa;
-                this.y = ya;
+                this.Y = ya;
                 w1 = wa;
                 h1 = ha;
                 vis = va;

@@ -28,7 +28,7 @@ namespace MRYummyBunny
         {
             MRYummyBunny_Main.MRButton b = new MRYummyBunny_Main.MRButton();
             b.SetButton(3, 4, -5, 6, false);
-            Assert.Equal(new object[] { 3, 4, -5, 6, false }, new object[] { b.X, b.y, b.width, b.Height, b.visible });
+            Assert.Equal(new object[] { 3, 4, -5, 6, false }, new object[] { b.X, b.Y, b.Width, b.Height, b.Visible });
         }
     }
 }
